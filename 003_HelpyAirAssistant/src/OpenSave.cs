@@ -1,0 +1,13 @@
+using Talribex.T_Controls;
+using HelpyAirAssistant.Strings;
+
+namespace HelpyAirAssistant
+{
+    class OpenSave
+    {
+        public OpenSave() 
+        {
+           
+        }
+    }
+}
