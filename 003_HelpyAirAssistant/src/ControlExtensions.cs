@@ -21,7 +21,7 @@ namespace HelpyAirAssistant
         /// <summary>
         /// Blocks until the action finishes; Init must have set owner first.
         /// </summary>
-        public static void UIThreadInvoke(Action code)
+        public static void UIThreadInvoke(this Control control, Action code)
         {
             if (owner.InvokeRequired)
             {

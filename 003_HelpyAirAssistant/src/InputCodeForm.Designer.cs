@@ -16,11 +16,11 @@ namespace HelpyAirAssistant
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(InputCodeForm));
-            this.tb_component = new Esseti.T_Controls.TextBoxWithRules();
+            this.tb_component = new Talribex.T_Controls.TextBoxWithRules();
             this.label2 = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
-            this.but_parse = new Esseti.T_Controls.T_Button();
-            this.but_cancel = new Esseti.T_Controls.T_Button();
+            this.but_parse = new Talribex.T_Controls.T_Button();
+            this.but_cancel = new Talribex.T_Controls.T_Button();
             this.SuspendLayout();
             // 
             // tb_component
@@ -118,10 +118,10 @@ namespace HelpyAirAssistant
             this.PerformLayout();
         }
 
-        private Esseti.T_Controls.TextBoxWithRules tb_component;
+        private Talribex.T_Controls.TextBoxWithRules tb_component;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Label label1;
-        private Esseti.T_Controls.T_Button but_parse;
-        private Esseti.T_Controls.T_Button but_cancel;
+        private Talribex.T_Controls.T_Button but_parse;
+        private Talribex.T_Controls.T_Button but_cancel;
     }
 }

@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using Esseti.T_Controls;
+using Talribex.T_Controls;
 
 namespace HelpyAirAssistant
 {

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using PDF_generator;
 using Talribex.T_Controls;
-using HelpyAirAssistant.Licence;
 using HelpyAirAssistant.Update;
 using HelpyAirAssistant.Strings;
 using Talribex.T_Tools;
@@ -14,14 +13,6 @@ namespace HelpyAirAssistant
 {
     public partial class MainForm : Form
     {
-        List<QRData> configMessages;
-        List<Tuple<string, string>> explicitMessages;
-
-        bool canGetPrerelease = false;
-        bool mustForceUpdate = false;
-        Updater updater;
-        bool hasbennupdated = false;
-
         void CheckUpdate(bool notifyAbsence)
         {
             // A new updater is built on every check so the current prerelease and force flags are

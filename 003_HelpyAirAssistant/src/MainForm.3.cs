@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using Talribex.T_Controls;
 using Talribex.T_Tools;
-using Talribex.Properties;
 using HelpyAirAssistant.Strings;
 using System.Net.Sockets;
 using System.Collections.Concurrent;

@@ -6,7 +6,7 @@ using System.IO;
 using System.Threading;
 using System.Reflection;
 using HelpyAirAssistant.Strings;
-using Esseti.T_Tools;
+using Talribex.T_Tools;
 using HelpyAirAssistant.Update;
 using System.Globalization;
 
@@ -23,7 +23,6 @@ namespace HelpyAirAssistant
         private bool hasbennupdated;
         private List<APN_Info> APNresource;
 
-        private System.ComponentModel.IContainer components;
         private System.Windows.Forms.MenuStrip menu_strip;
         private System.Windows.Forms.ToolStripMenuItem fileToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem;
@@ -108,9 +107,9 @@ namespace HelpyAirAssistant
         private System.Windows.Forms.ToolStripMenuItem selectNoneToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem sMSToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem generateCodesToolStripMenuItem;
-        private Esseti.T_Controls.TextBoxWithRules tb_phone;
+        private Talribex.T_Controls.TextBoxWithRules tb_phone;
         private System.Windows.Forms.Label label13;
-        private Esseti.T_Controls.TextBoxWithRules tb_password;
+        private Talribex.T_Controls.TextBoxWithRules tb_password;
         private System.Windows.Forms.Label label14;
         private System.Windows.Forms.ToolStripMenuItem saveToolStripMenuItem;
         private System.Windows.Forms.Panel panel_wait;
@@ -216,6 +215,13 @@ namespace HelpyAirAssistant
         private void InitLocalizations()
         {
             Localized_data.Init();
+            // Each row gets its own copy of the lists: rows bound to one array would share its position.
+            foreach (Control c in tab_phonebook.Controls)
+                if (c is ConfigElementsGUI.Control_phonebookitem)
+                {
+                    ((ConfigElementsGUI.Control_phonebookitem)c).AlarmMode_Items = (ConfigElementsGUI.Combo_data[])Localized_data.AlarmMode.Clone();
+                    ((ConfigElementsGUI.Control_phonebookitem)c).AlarmType_Items = (ConfigElementsGUI.Combo_data[])Localized_data.AlarmType.Clone();
+                }
         }
 
         /// <summary>
@@ -241,7 +247,7 @@ namespace HelpyAirAssistant
             Text = Application.ProductName;
             InitLocalizations();
             ControlExtensions.Init(this);
-            menu_strip.Renderer = new Esseti.T_Controls.MyEssetiRenderer(Color.FromArgb(62, 94, 150), Brushes.SkyBlue, Color.White);
+            menu_strip.Renderer = new Talribex.T_Controls.MyEssetiRenderer(Color.FromArgb(62, 94, 150), Brushes.SkyBlue, Color.White);
             // Must run after InitializeComponent and after any page removal, because it records
             // whichever config controls exist at this moment.
             CreateDictionary();
@@ -360,10 +366,10 @@ namespace HelpyAirAssistant
         {
             // The first answer wipes all controls. The second, asked only after that wipe, also
             // fills in every default.
-            if (Esseti.T_Controls.T_messageBox.Show(Strings.Strings.STR_NEW_QUESTION_ERASE, Strings.Strings.LABEL_WARNING, Esseti.T_Controls.T_MsgBoxButtons.OkCancel, Esseti.T_Controls.T_MsgBoxIcon.Question, false) == DialogResult.Yes)
+            if (Talribex.T_Controls.T_messageBox.Show(Strings.Strings.STR_NEW_QUESTION_ERASE, Strings.Strings.LABEL_WARNING, Talribex.T_Controls.T_MsgBoxButtons.YesNo, Talribex.T_Controls.T_MsgBoxIcon.Question, false) == DialogResult.Yes)
             {
                 ClearAll();
-                if (Esseti.T_Controls.T_messageBox.Show(Strings.Strings.STR_NEW_QUESTION_DEFAULT, Strings.Strings.LABEL_NEWCONFIG, Esseti.T_Controls.T_MsgBoxButtons.OkCancel, Esseti.T_Controls.T_MsgBoxIcon.Question, false) == DialogResult.Yes)
+                if (Talribex.T_Controls.T_messageBox.Show(Strings.Strings.STR_NEW_QUESTION_DEFAULT, Strings.Strings.LABEL_NEWCONFIG, Talribex.T_Controls.T_MsgBoxButtons.YesNo, Talribex.T_Controls.T_MsgBoxIcon.Question, false) == DialogResult.Yes)
                     allToolStripMenuItem_Click(sender, e);
             }
         }
@@ -390,7 +396,7 @@ namespace HelpyAirAssistant
 
         private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            using (Esseti.T_Controls.About_Box aboutDialog = new Esseti.T_Controls.About_Box(Assembly.GetEntryAssembly(), "Info", "www.devicemaker.example", false))
+            using (Talribex.T_Controls.About_Box aboutDialog = new Talribex.T_Controls.About_Box(Assembly.GetEntryAssembly(), "Info", "www.devicemaker.example", false))
                 aboutDialog.ShowDialog();
         }
 
@@ -524,7 +530,6 @@ namespace HelpyAirAssistant
                 return null;
             return commands.ToArray();
         }
-        enum Enum_generationResult {OK,WRONG_CODES,NO_PARAMETER,GENERIC_ERROR,WRONG_PARAMETER};
         /// <summary>
         /// null from CollectData means invalid fields and becomes WRONG_PARAMETER. An empty array
         /// means nothing was selected and becomes NO_PARAMETER.
@@ -586,7 +591,7 @@ namespace HelpyAirAssistant
             if (!tb_password.IsValid || !tb_phone.IsValid)
             {
                 LongOperation(false);
-                Esseti.T_Controls.T_messageBox.Show(Strings.Strings.PHONEORPASSWORDERROR, Strings.Strings.LABEL_ERROR, Esseti.T_Controls.T_MsgBoxButtons.Ok, Esseti.T_Controls.T_MsgBoxIcon.Error, false);
+                Talribex.T_Controls.T_messageBox.Show(Strings.Strings.PHONEORPASSWORDERROR, Strings.Strings.LABEL_ERROR, Talribex.T_Controls.T_MsgBoxButtons.Ok, Talribex.T_Controls.T_MsgBoxIcon.Error, false);
                 return false;
             }
             switch (CreateConfigs(showCarousel))
@@ -601,15 +606,15 @@ namespace HelpyAirAssistant
                     return true;
                 case Enum_generationResult.WRONG_CODES:
                     LongOperation(false);
-                    Esseti.T_Controls.T_messageBox.Show(Strings.Strings.CODEERRORS, Strings.Strings.LABEL_ERROR, Esseti.T_Controls.T_MsgBoxButtons.Ok, Esseti.T_Controls.T_MsgBoxIcon.Error, false);
+                    Talribex.T_Controls.T_messageBox.Show(Strings.Strings.CODEERRORS, Strings.Strings.LABEL_ERROR, Talribex.T_Controls.T_MsgBoxButtons.Ok, Talribex.T_Controls.T_MsgBoxIcon.Error, false);
                     break;
                 case Enum_generationResult.NO_PARAMETER:
                     LongOperation(false);
-                    Esseti.T_Controls.T_messageBox.Show(Strings.Strings.NOPARAMETERS, Strings.Strings.LABEL_ERROR, Esseti.T_Controls.T_MsgBoxButtons.Ok, Esseti.T_Controls.T_MsgBoxIcon.Error, false);
+                    Talribex.T_Controls.T_messageBox.Show(Strings.Strings.NOPARAMETERS, Strings.Strings.LABEL_ERROR, Talribex.T_Controls.T_MsgBoxButtons.Ok, Talribex.T_Controls.T_MsgBoxIcon.Error, false);
                     break;
                 default:
                     LongOperation(false);
-                    Esseti.T_Controls.T_messageBox.Show(Strings.Strings.THEREAREERRORS, Strings.Strings.LABEL_ERROR, Esseti.T_Controls.T_MsgBoxButtons.Ok, Esseti.T_Controls.T_MsgBoxIcon.Error, false);
+                    Talribex.T_Controls.T_messageBox.Show(Strings.Strings.THEREAREERRORS, Strings.Strings.LABEL_ERROR, Talribex.T_Controls.T_MsgBoxButtons.Ok, Talribex.T_Controls.T_MsgBoxIcon.Error, false);
                     break;
             }
             return false;
@@ -653,11 +658,11 @@ namespace HelpyAirAssistant
                         }
                     }
                 }
-                Esseti.T_Controls.T_messageBox.Show(Strings.Strings.SAVESUCCESS, Strings.Strings.LABEL_INFO, Esseti.T_Controls.T_MsgBoxButtons.Ok, Esseti.T_Controls.T_MsgBoxIcon.Information, false);
+                Talribex.T_Controls.T_messageBox.Show(Strings.Strings.SAVESUCCESS, Strings.Strings.LABEL_INFO, Talribex.T_Controls.T_MsgBoxButtons.Ok, Talribex.T_Controls.T_MsgBoxIcon.Information, false);
             }
             catch (Exception exc)
             {
-                Esseti.T_Controls.T_messageBox.Show(string.Format("{0}\n{1}", Strings.Strings.SAVEERROR, exc.Message), Strings.Strings.LABEL_ERROR, Esseti.T_Controls.T_MsgBoxButtons.Ok, Esseti.T_Controls.T_MsgBoxIcon.Error, false);
+                Talribex.T_Controls.T_messageBox.Show(string.Format("{0}\n{1}", Strings.Strings.SAVEERROR, exc.Message), Strings.Strings.LABEL_ERROR, Talribex.T_Controls.T_MsgBoxButtons.Ok, Talribex.T_Controls.T_MsgBoxIcon.Error, false);
             }
         }
 
@@ -696,11 +701,11 @@ namespace HelpyAirAssistant
                         CodeControls[data[0]].ReverseParse(data[1]);
                     }
                 }
-                Esseti.T_Controls.T_messageBox.Show(String.Format("{0} {1}", Strings.Strings.LOADSUCCESS, saveDate.ToLongDateString()), Strings.Strings.LABEL_INFO, Esseti.T_Controls.T_MsgBoxButtons.Ok, Esseti.T_Controls.T_MsgBoxIcon.Information, false);
+                Talribex.T_Controls.T_messageBox.Show(String.Format("{0} {1}", Strings.Strings.LOADSUCCESS, saveDate.ToLongDateString()), Strings.Strings.LABEL_INFO, Talribex.T_Controls.T_MsgBoxButtons.Ok, Talribex.T_Controls.T_MsgBoxIcon.Information, false);
             }
             catch (Exception exc)
             {
-                Esseti.T_Controls.T_messageBox.Show(String.Format("{0}\n{1}", Strings.Strings.LOADERROR, exc.Message), Strings.Strings.LABEL_ERROR, Esseti.T_Controls.T_MsgBoxButtons.Ok, Esseti.T_Controls.T_MsgBoxIcon.Error, false);
+                Talribex.T_Controls.T_messageBox.Show(String.Format("{0}\n{1}", Strings.Strings.LOADERROR, exc.Message), Strings.Strings.LABEL_ERROR, Talribex.T_Controls.T_MsgBoxButtons.Ok, Talribex.T_Controls.T_MsgBoxIcon.Error, false);
                 ClearAll();
             }
             finally

@@ -88,7 +88,7 @@ namespace HelpyAirAssistant
                     }
                     catch (System.Exception x)
                     {
-                        T_messageBox.Show(string.Format("{0}", x.Message), Strings.Strings.LABEL_WARNING, T_MsgBoxButtons.OK, T_MsgBoxIcon.Warning, false);
+                        T_messageBox.Show(string.Format("{0}", x.Message), Strings.Strings.LABEL_WARNING, T_MsgBoxButtons.Ok, T_MsgBoxIcon.Warning, false);
                     }
 
                 }

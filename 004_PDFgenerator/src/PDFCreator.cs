@@ -5,6 +5,7 @@ using Gma.QrCodeNet.Encoding;
 using Gma.QrCodeNet.Encoding.Windows.Render;
 using PdfSharp.Pdf;
 using PdfSharp.Drawing;
+using PdfSharp.Fonts;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
@@ -21,6 +22,13 @@ namespace PDF_generator
         const int QR_DIMENSION = 250;
         const int ROW_INCREMENT = 10;
         const int POSX = 45;
+
+        // No Windows fonts here: PDFsharp's failsafe resolver serves every font name.
+        static PDFCreator()
+        {
+            GlobalFontSettings.FallbackFontResolver = new PdfSharp.Snippets.Font.FailsafeFontResolver();
+        }
+
         /// <summary>
         /// Creates PDF file in the specified path with the specified info to be encoded in QRCodes. 
         /// PDF is then automatically opened
@@ -35,8 +43,8 @@ namespace PDF_generator
             
             //Create PDF document and fonts
             PdfDocument document = new PdfDocument();
-            XFont font_small = new XFont("Courier new", 8, XFontStyle.Regular);
-            XFont font_bold = new XFont("Courier new", 10, XFontStyle.Bold);
+            XFont font_small = new XFont("Courier new", 8, XFontStyleEx.Regular);
+            XFont font_bold = new XFont("Courier new", 10, XFontStyleEx.Bold);
 
             //First Page
             PdfPage page = document.AddPage();
@@ -88,7 +96,7 @@ namespace PDF_generator
                 renderer.WriteToStream(qrCode.Matrix, ImageFormat.Png, stream);
                 // Each QR block is drawn at 120x120 points from a 250-pixel PNG, and the block
                 // advance of 150 leaves 30 points between codes.
-                gfx.DrawImage(XImage.FromGdiPlusImage(new Bitmap(stream)), 85, last_height, 120, 120);
+                gfx.DrawImage(ToXImage(new Bitmap(stream)), 85, last_height, 120, 120);
                 
                 // Lines of 40 characters in the 8-point Courier font fit inside the 197-point grey
                 // box.
@@ -113,8 +121,12 @@ namespace PDF_generator
                 // Any failure to save or open the file is reported only as a false return, with
                 // the exception discarded.
                 document.Save(filename);
-                // Opens the saved file with the shell's default handler for its extension.
-                Process.Start(filename);
+                // Opens the saved file with the shell's default handler for its extension. Mono
+                // opens no document by its name, so there the desktop's handler, xdg-open, is run.
+                if (Type.GetType("Mono.Runtime") != null)
+                    Process.Start("xdg-open", "\"" + filename + "\"");
+                else
+                    Process.Start(filename);
             }
             catch (Exception)
             {
@@ -126,14 +138,14 @@ namespace PDF_generator
 
         private static int DrawPageHeaders(XGraphics gfx, PdfPage page, string phone)
         {
-            XFont font_title = new XFont("Verdana", 18, XFontStyle.Regular);
-            XFont fonti_r_bold = new XFont("Courier new", 10, XFontStyle.Bold);
-            XFont font_normal = new XFont("Verdana", 8, XFontStyle.Regular);
-            XFont font_small = new XFont("Courier new", 8, XFontStyle.Regular);
+            XFont font_title = new XFont("Verdana", 18, XFontStyleEx.Regular);
+            XFont fonti_r_bold = new XFont("Courier new", 10, XFontStyleEx.Bold);
+            XFont font_normal = new XFont("Verdana", 8, XFontStyleEx.Regular);
+            XFont font_small = new XFont("Courier new", 8, XFontStyleEx.Regular);
             int last_height = 30;
 
-            gfx.DrawImage(XImage.FromGdiPlusImage(PDF_generator.Properties.Resources.TALRIBEX_TELRITIX_swLogo_small), 460, 30);
-            gfx.DrawImage(XImage.FromGdiPlusImage(PDF_generator.Properties.Resources.helpair_for_pdf), POSX, 30, 116, 60);
+            gfx.DrawImage(ToXImage(PDF_generator.Properties.Resources.TALRIBEX_TELRITIX_swLogo_small), 460, 30);
+            gfx.DrawImage(ToXImage(PDF_generator.Properties.Resources.helpair_for_pdf), POSX, 30, 116, 60);
             gfx.DrawString(Strings.Strings.INTRO_ROW1, font_title, XBrushes.Black, new XRect(175, last_height, page.Width, page.Height), XStringFormats.TopLeft);
             last_height += 25;
             gfx.DrawString(Strings.Strings.INTRO_ROW2, font_title, XBrushes.Black, new XRect(175, last_height, page.Width, page.Height), XStringFormats.TopLeft);
@@ -144,6 +156,13 @@ namespace PDF_generator
             gfx.DrawString(DateTime.Now.ToString(), font_normal, XBrushes.Black, 450, page.Height - 40);
             // Leaves a 30-point gap below the phone line, so content starts at 30+25+30+30 = 115.
             return last_height + 30;
+        }
+
+        private static XImage ToXImage(Image img)
+        {
+            MemoryStream ms = new MemoryStream();
+            img.Save(ms, ImageFormat.Png);
+            return XImage.FromStream(ms);
         }
 
         /// <summary>

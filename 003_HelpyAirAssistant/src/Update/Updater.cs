@@ -128,7 +128,7 @@ namespace HelpyAirAssistant.Update
 
             FtpDirectoryEntry file_cursor = null;
 
-            client.Host = "ftp://ftp.updates.example";
+            client.Host = Properties.Settings.Default.UpdateServer;
             client.Username = "<FTP_USERNAME>";
             client.Password = "<FTP_PASSWORD>";
 

@@ -19,7 +19,7 @@ namespace HelpyAirAssistant.ConfigElementsGUI
     {
       System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Control_date));
       this.lbl_auto = new System.Windows.Forms.Label();
-      this.tof_auto = new Esseti.T_Controls.T_OnOffSwitch();
+      this.tof_auto = new Talribex.T_Controls.T_OnOffSwitch();
       this.lbl_date = new System.Windows.Forms.Label();
       this.dp_date = new System.Windows.Forms.DateTimePicker();
       this.SuspendLayout();
@@ -80,7 +80,7 @@ namespace HelpyAirAssistant.ConfigElementsGUI
     #endregion
 
     private System.Windows.Forms.Label lbl_auto;
-    private Esseti.T_Controls.T_OnOffSwitch tof_auto;
+    private Talribex.T_Controls.T_OnOffSwitch tof_auto;
     private System.Windows.Forms.Label lbl_date;
     private System.Windows.Forms.DateTimePicker dp_date;
   }

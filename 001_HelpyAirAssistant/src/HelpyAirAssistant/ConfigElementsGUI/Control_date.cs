@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Globalization;
 using System.ComponentModel;
-using Esseti.Tools;
+using Talribex.T_Tools;
 namespace HelpyAirAssistant.ConfigElementsGUI
 {
   public partial class Control_date : Control_base

@@ -17,13 +17,13 @@ namespace HelpyAirAssistant.ConfigElementsGUI
 
     private void InitializeComponent()
     {
-      this.text_component_1 = new Esseti.T_Controls.TextBoxWithRules();
+      this.text_component_1 = new Talribex.T_Controls.TextBoxWithRules();
       this.lbl_text_1 = new System.Windows.Forms.Label();
-      this.text_component_2 = new Esseti.T_Controls.TextBoxWithRules();
+      this.text_component_2 = new Talribex.T_Controls.TextBoxWithRules();
       this.lbl_text_2 = new System.Windows.Forms.Label();
-      this.text_component_3 = new Esseti.T_Controls.TextBoxWithRules();
+      this.text_component_3 = new Talribex.T_Controls.TextBoxWithRules();
       this.lbl_text_3 = new System.Windows.Forms.Label();
-      this.text_component_4 = new Esseti.T_Controls.TextBoxWithRules();
+      this.text_component_4 = new Talribex.T_Controls.TextBoxWithRules();
       this.lbl_text_4 = new System.Windows.Forms.Label();
       this.SuspendLayout();
       // 
@@ -187,9 +187,9 @@ namespace HelpyAirAssistant.ConfigElementsGUI
     private System.Windows.Forms.Label lbl_text_2;
     private System.Windows.Forms.Label lbl_text_3;
     private System.Windows.Forms.Label lbl_text_4;
-    protected Esseti.T_Controls.TextBoxWithRules text_component_1;
-    protected Esseti.T_Controls.TextBoxWithRules text_component_2;
-    protected Esseti.T_Controls.TextBoxWithRules text_component_3;
-    protected Esseti.T_Controls.TextBoxWithRules text_component_4;
+    protected Talribex.T_Controls.TextBoxWithRules text_component_1;
+    protected Talribex.T_Controls.TextBoxWithRules text_component_2;
+    protected Talribex.T_Controls.TextBoxWithRules text_component_3;
+    protected Talribex.T_Controls.TextBoxWithRules text_component_4;
   }
 }
