@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -48,7 +47,7 @@ namespace HelpyAirAssistant.Tests
         {
             Ui(() =>
             {
-                foreach (var row in Get<System.Collections.Generic.Dictionary<string, ConfigElementsGUI.Control_base>>("CodeControls").Values)
+                foreach (var row in Get<Dictionary<string, ConfigElementsGUI.Control_base>>("CodeControls").Values)
                 {
                     row.ChangeActivation(false, true);
                     row.Check();
