@@ -564,12 +564,12 @@ namespace HelpyAirAssistant
         }
 
         /// <summary>
-        /// Two valid codes conflict when one starts with the other, for example "12" and "123", or
-        /// two equal codes. Both controls are then forced invalid.
+        /// Two valid codes in use conflict when one starts with the other, for example "12" and
+        /// "123", or two equal codes. Both controls are then forced invalid.
         /// </summary>
         private bool TestControlCodes(ConfigElementsGUI.SpecialControl_textboxFilled control1, ConfigElementsGUI.SpecialControl_textboxFilled control2)
         {
-            bool denyAll = (control1.IsValid && control2.IsValid && (control1.TextboxContent.StartsWith(control2.TextboxContent) || control2.TextboxContent.StartsWith(control1.TextboxContent)));
+            bool denyAll = (control1.ToUse && control2.ToUse && control1.IsValid && control2.IsValid && (control1.TextboxContent.StartsWith(control2.TextboxContent) || control2.TextboxContent.StartsWith(control1.TextboxContent)));
             if (denyAll)
             {
                 control1.SetAsInvalidForced();
@@ -622,7 +622,8 @@ namespace HelpyAirAssistant
 
         /// <summary>
         /// File layout: the save time as ddMMyyHHmmss, then the phone number, then the password,
-        /// then one "key§command" line for each control that is valid and marked ToStoreIntoFile.
+        /// then one "key§command" line for each control that is in use, valid and marked
+        /// ToStoreIntoFile.
         /// LoadConfig reads the lines in this same order.
         /// </summary>
         public void SaveConfig()
@@ -647,9 +648,9 @@ namespace HelpyAirAssistant
                         foreach (var c in CodeControls)
                         {
                             // Check refreshes IsValid, so invalid controls are left out of the
-                            // file instead of being saved.
+                            // file instead of being saved, as are controls that are off.
                             c.Value.Check();
-                            if (c.Value.IsValid && c.Value.ToStoreIntoFile)
+                            if (c.Value.ToUse && c.Value.IsValid && c.Value.ToStoreIntoFile)
                             {
                                 writer.Write(c.Key);
                                 writer.Write(@"§");

@@ -6,7 +6,7 @@ using QRCoder;
 
 namespace Gma.QrCodeNet.Encoding
 {
-    public enum ErrorCorrectionLevel { L, M, Q, H }
+    public enum ErrorCorrectionLevel { L, M }
 
     public class QrCode
     {

@@ -65,12 +65,10 @@ namespace Talribex.T_Controls
         public Color DisabledForeColor { get { return disabledFore; } set { disabledFore = value; evaluate(); } }
         public bool IsValid { get; private set; }
 
-        /// <summary>Re-evaluates the rules; with showMessage an invalid text also shows MessageError in a box.</summary>
+        /// <summary>Re-evaluates the rules.</summary>
         public void Check(bool showMessage)
         {
             evaluate();
-            if (showMessage && !IsValid && !string.IsNullOrEmpty(MessageError))
-                MessageBox.Show(MessageError, null, MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
         protected override void OnTextChanged(EventArgs e)
@@ -96,14 +94,10 @@ namespace Talribex.T_Controls
         }
     }
 
-    /// <summary>A button in normal or disabled colours that can blink between its normal and blink colours.</summary>
+    /// <summary>A button in its normal or disabled colours.</summary>
     public class T_Button : Button
     {
         Color normalBack, normalFore, disabledBack, disabledFore;
-        int duration = 500;
-        Timer timer;
-        bool blinkOn;
-        string enabledText;
 
         public Color NormalBackColor { get { return normalBack; } set { normalBack = value; apply(); } }
         public Color NormalForeColor { get { return normalFore; } set { normalFore = value; apply(); } }
@@ -111,58 +105,20 @@ namespace Talribex.T_Controls
         public Color DisabledForeColor { get { return disabledFore; } set { disabledFore = value; apply(); } }
         public Color BlinkBackColor { get; set; }
         public Color BlinkForeColor { get; set; }
-        /// <summary>Text shown while disabled; empty keeps the text.</summary>
         public string DisabledMessage { get; set; }
-
-        /// <summary>Blink period in milliseconds.</summary>
-        public int Duration
-        {
-            get { return duration; }
-            set { duration = value; if (timer != null) timer.Interval = value; }
-        }
-
-        public bool Blinking
-        {
-            get { return timer != null && timer.Enabled; }
-            set
-            {
-                if (value && timer == null)
-                {
-                    timer = new Timer { Interval = duration };
-                    timer.Tick += (s, e) => { blinkOn = !blinkOn; apply(); };
-                }
-                if (timer != null) timer.Enabled = value;
-                blinkOn = false;
-                apply();
-            }
-        }
+        public int Duration { get; set; }
+        public bool Blinking { get; set; }
 
         protected override void OnEnabledChanged(EventArgs e)
         {
             base.OnEnabledChanged(e);
-            if (!Enabled && !string.IsNullOrEmpty(DisabledMessage))
-            {
-                enabledText = Text;
-                Text = DisabledMessage;
-            }
-            else if (Enabled && enabledText != null)
-            {
-                Text = enabledText;
-                enabledText = null;
-            }
             apply();
         }
 
         void apply()
         {
-            BackColor = !Enabled ? disabledBack : blinkOn ? BlinkBackColor : normalBack;
-            ForeColor = !Enabled ? disabledFore : blinkOn ? BlinkForeColor : normalFore;
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && timer != null) timer.Dispose();
-            base.Dispose(disposing);
+            BackColor = Enabled ? normalBack : disabledBack;
+            ForeColor = Enabled ? normalFore : disabledFore;
         }
     }
 

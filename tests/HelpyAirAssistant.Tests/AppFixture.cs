@@ -40,18 +40,14 @@ namespace HelpyAirAssistant.Tests
         }
 
         /// <summary>
-        /// Every row off, empty and checked (a row keeps its last validity until checked), and no
-        /// phone or password.
+        /// Every row off and empty, and no phone or password.
         /// </summary>
         public void Reset()
         {
             Ui(() =>
             {
                 foreach (var row in Get<Dictionary<string, ConfigElementsGUI.Control_base>>("CodeControls").Values)
-                {
                     row.ChangeActivation(false, true);
-                    row.Check();
-                }
                 Get<TextBox>("tb_phone").Text = Get<TextBox>("tb_password").Text = "";
             });
         }

@@ -186,7 +186,7 @@ namespace HelpyAirAssistant.Tests
         }
 
         [Fact]
-        public void SaveWritesDatePhonePasswordAndOneLinePerValidRow()
+        public void SaveWritesDatePhonePasswordAndOneLinePerUsedValidRow()
         {
             Phone("3331234567", "1234");
             app.Ui(() => app.Get<Control_base>("control_numeric1").SetDefaultValues());
@@ -196,8 +196,8 @@ namespace HelpyAirAssistant.Tests
             var lines = File.ReadAllLines(file);
             Assert.Matches("^[0-9]{12}$", lines[0]);
             Assert.Equal(new[] { "3331234567", "1234" }, lines.Skip(1).Take(2));
-            Assert.Contains("241§241 5", lines);
-            Assert.All(lines.Skip(3), l => Assert.Equal(Command(Rows[l.Split('§')[0]]), l.Split('§')[1]));
+            // Rows that are off are not written, though numeric rows are always valid.
+            Assert.Equal(new[] { "241§241 5" }, lines.Skip(3));
         }
 
         [Fact]

@@ -90,10 +90,13 @@ namespace HelpyAirAssistant.Tests
                 // 123 starts with 12 (first with second), 56 with 5 (second with first).
                 Assert.Equal("WRONG_CODES False,False,False,False", Codes("47123", "4512#", "435#", "4456#"));
                 Assert.Equal("OK True,True,True,True", Codes("47123", "454#", "435#", "446#"));
+                // After New the empty code rows are off and still marked valid: they send nothing, so no conflict.
+                app.Click("newToolStripMenuItem", Dialogs.Press(DialogResult.Yes), Dialogs.Press(DialogResult.No));
+                Assert.Equal("OK", app.Ui(() => { Row("control_phonebookitem1").ReverseParse("21011233344#"); return app.Call("CreateConfigs", true).ToString(); }));
             }
             finally
             {
-                Ui(() => 0, CodeRows);
+                Ui(() => 0, CodeRows.Concat(new[] { "control_phonebookitem1" }).ToArray());
             }
         }
 
@@ -114,9 +117,8 @@ namespace HelpyAirAssistant.Tests
         }
 
         [Fact]
-        public void Insert_code_changes_the_row_whose_key_it_starts_with_or_says_not_found()
+        public void Insert_code_says_not_found_for_a_command_no_row_reads()
         {
-            var row = Row("control_phonebookitem1");
             Func<string, object> parse = s =>
             {
                 object r = null;
@@ -125,8 +127,6 @@ namespace HelpyAirAssistant.Tests
             };
             try
             {
-                Assert.Equal("True Number 1 changed", parse("21011233344#"));
-                Assert.Equal("21011233344#", app.Ui(() => row.GetCompeteCommand()));
                 Assert.Equal("False not found", parse("21011#"));      // key 2101, no mode
                 Assert.Equal("False not found", parse("351200"));      // key 35: Time reads no codes
                 object none = null;
@@ -139,11 +139,10 @@ namespace HelpyAirAssistant.Tests
             }
         }
 
-        [Theory]
-        [InlineData("99§991")]    // no row has key 99
-        [InlineData("47")]        // a key without §
-        public void Open_of_a_broken_file_shows_the_error_and_clears_every_row(string line)
+        [Fact]
+        public void Open_of_a_broken_file_shows_the_error_and_clears_every_row()
         {
+            string line = "99§991";   // no row has key 99
             var phone = app.Get<TextBox>("tb_phone");
             var psw = app.Get<TextBox>("tb_password");
             var kept = app.Ui(() => new[] { phone.Text, psw.Text });

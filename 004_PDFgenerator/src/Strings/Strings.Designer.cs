@@ -48,7 +48,7 @@ namespace PDF_generator.Strings {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Device configuration.
+        ///   Cerca una stringa localizzata simile a Device configuration.
         /// </summary>
         internal static string INTRO_ROW1 {
             get {
@@ -57,7 +57,7 @@ namespace PDF_generator.Strings {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to SMS codes.
+        ///   Cerca una stringa localizzata simile a SMS codes.
         /// </summary>
         internal static string INTRO_ROW2 {
             get {
@@ -66,7 +66,7 @@ namespace PDF_generator.Strings {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Code.
+        ///   Cerca una stringa localizzata simile a Code.
         /// </summary>
         internal static string LABEL_CODE {
             get {
@@ -75,7 +75,7 @@ namespace PDF_generator.Strings {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Description.
+        ///   Cerca una stringa localizzata simile a Description.
         /// </summary>
         internal static string LABEL_DESCRIPTION {
             get {
@@ -84,7 +84,7 @@ namespace PDF_generator.Strings {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Phone number:.
+        ///   Cerca una stringa localizzata simile a Phone number:.
         /// </summary>
         internal static string PHONE_NUMBER {
             get {

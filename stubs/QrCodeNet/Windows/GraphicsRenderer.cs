@@ -8,7 +8,7 @@ using System.IO;
 
 namespace Gma.QrCodeNet.Encoding.Windows.Render
 {
-    public enum QuietZoneModules { Zero = 0, Two = 2, Four = 4 }
+    public enum QuietZoneModules { Zero = 0 }
 
     public class FixedCodeSize
     {
