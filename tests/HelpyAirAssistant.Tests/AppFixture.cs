@@ -40,6 +40,26 @@ namespace HelpyAirAssistant.Tests
         }
 
         /// <summary>
+        /// Runs Main again on a second thread and presses OK on the message it shows. The UI thread
+        /// waits meanwhile: under Mono, two threads drawing at once can hang in libgdiplus and Xlib.
+        /// </summary>
+        public List<string> StartAgain(params string[] args)
+        {
+            var held = new ManualResetEvent(false);
+            var release = new ManualResetEvent(false);
+            Form.BeginInvoke(new Action(() => { held.Set(); release.WaitOne(); }));
+            held.WaitOne();
+            try
+            {
+                return Dialogs.Answer(run => new Thread(() => run()).Start(), () => Start(args), Dialogs.Press(DialogResult.OK));
+            }
+            finally
+            {
+                release.Set();
+            }
+        }
+
+        /// <summary>
         /// Every row off and empty, and no phone or password.
         /// </summary>
         public void Reset()

@@ -5,7 +5,6 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using HelpyAirAssistant.ConfigElementsGUI;
 using Talribex.T_Controls;
@@ -96,7 +95,7 @@ namespace HelpyAirAssistant.Tests
         {
             try
             {
-                var seen = Dialogs.Answer(run => new Thread(() => run()).Start(), () => AppFixture.Start("/italian", "/bogus"), Dialogs.Press(DialogResult.OK));
+                var seen = app.StartAgain("/italian", "/bogus");
                 Assert.Equal(new[] { "Unknown command: /bogus" }, seen);
                 Assert.Equal("it-IT", Program.globalCultureInfo.Name);
                 Assert.Equal("Sei sicuro di voler uscire?", Strings.Strings.ResourceManager.GetString("ASK_ON_EXIT", Program.globalCultureInfo));
@@ -283,7 +282,7 @@ namespace HelpyAirAssistant.Tests
         [Fact]
         public void SecondStartWithoutMultiSaysAlreadyRunning()
         {
-            var seen = Dialogs.Answer(run => new Thread(() => run()).Start(), () => AppFixture.Start("/english"), Dialogs.Press(DialogResult.OK));
+            var seen = app.StartAgain("/english");
             Assert.Equal(new[] { "HelpyAirAssistant Running!" }, seen);
         }
     }
