@@ -57,7 +57,7 @@ namespace HelpyAirAssistant
             this.but_parse.BlinkForeColor = System.Drawing.Color.Gray;
             this.but_parse.Blinking = false;
             this.but_parse.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.but_parse.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.but_parse.DialogResult = System.Windows.Forms.DialogResult.None;
             this.but_parse.DisabledBackColor = System.Drawing.Color.FromArgb(22, 31, 50);
             this.but_parse.DisabledForeColor = System.Drawing.Color.Gray;
             this.but_parse.DisabledMessage = "";

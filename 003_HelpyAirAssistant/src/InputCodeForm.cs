@@ -20,10 +20,12 @@ namespace HelpyAirAssistant
 
         void but_parse_Click(object sender, EventArgs e)
         {
-            // Invalid input leaves InsertedString untouched and does not call Close here.
+            // Invalid input leaves InsertedString untouched and the dialog open; only a valid code
+            // closes it with OK.
             if (tb_component.IsValid == false) return;
 
             InsertedString = tb_component.Text;
+            DialogResult = DialogResult.OK;
             Close();
         }
 

@@ -27,15 +27,17 @@ namespace HelpyAirAssistant
                     (upTuple.Item2 == Enum_updateType.PRERELEASE ? " (prerelease)" : ""), upTuple.Item1),
                     Strings.Strings.LABEL_INFO, T_MsgBoxButtons.YesNo, T_MsgBoxIcon.Question, false) == DialogResult.Yes)
                 {
-                    FolderBrowserDialog fbd = new FolderBrowserDialog();
-                    fbd.Description = Strings.Strings.UPDATE_FOLDERBROWSER_DESCRIPTION;
-                    if (fbd.ShowDialog() == DialogResult.OK)
+                    using (FolderBrowserDialog fbd = new FolderBrowserDialog())
                     {
-                        // Cancelling the folder dialog leaves the destination unset, but the
-                        // update still proceeds below with whatever destination the updater
-                        // already has.
-                        updater.SetDownloadDestinationFolder = fbd.SelectedPath;
+                        fbd.Description = Strings.Strings.UPDATE_FOLDERBROWSER_DESCRIPTION;
+                        if (fbd.ShowDialog() == DialogResult.OK)
+                        {
+                            // Cancelling the folder dialog leaves the destination unset, but the
+                            // update still proceeds below with whatever destination the updater
+                            // already has.
+                            updater.SetDownloadDestinationFolder = fbd.SelectedPath;
 
+                        }
                     }
                 }
                 else
@@ -193,33 +195,35 @@ namespace HelpyAirAssistant
             if (CreateQR(false))
             {
                 LongOperation(false);
-                SaveFileDialog sfd = new SaveFileDialog();
-                sfd.Filter = "PDF document|*.pdf";
-                sfd.Title = Strings.Strings.SAVEPDF;
-                // The suggested file name embeds the phone number so each device's codes get their
-                // own file.
-                sfd.FileName = "HelpyAir_" + tb_phone.Text + ".pdf";
-
-                if (sfd.ShowDialog() == DialogResult.OK)
+                using (SaveFileDialog sfd = new SaveFileDialog())
                 {
-                    LongOperation(true);
-                    // Returning here leaves the wait panel visible.
-                    if (sfd.FileName == "")
-                        return;
-                    if (sfd.FileName != "")
+                    sfd.Filter = "PDF document|*.pdf";
+                    sfd.Title = Strings.Strings.SAVEPDF;
+                    // The suggested file name embeds the phone number so each device's codes get their
+                    // own file.
+                    sfd.FileName = "HelpyAir_" + tb_phone.Text + ".pdf";
+
+                    if (sfd.ShowDialog() == DialogResult.OK)
                     {
-                        // With no configuration messages no PDF is written and no error is shown.
-                        if (configMessages != null && configMessages.Count > 0)
+                        LongOperation(true);
+                        // Returning here leaves the wait panel visible.
+                        if (sfd.FileName == "")
+                            return;
+                        if (sfd.FileName != "")
                         {
-                            // The phone number, each message's text paired with its QR content,
-                            // and the explicit messages all go into one PDF; a false result
-                            // reports a generic error.
-                            if (!PDFCreator.Create(sfd.FileName, tb_phone.Text,
-                                     (from x in configMessages
-                                     select new Tuple<string, string>(x.SMSText, x.SMSQR)).ToList(), explicitMessages))
-                                T_messageBox.Show(Strings.Strings.PDF_ERROR, Strings.Strings.LABEL_ERROR, T_MsgBoxButtons.Ok, T_MsgBoxIcon.Error, false);
+                            // With no configuration messages no PDF is written and no error is shown.
+                            if (configMessages != null && configMessages.Count > 0)
+                            {
+                                // The phone number, each message's text paired with its QR content,
+                                // and the explicit messages all go into one PDF; a false result
+                                // reports a generic error.
+                                if (!PDFCreator.Create(sfd.FileName, tb_phone.Text,
+                                         (from x in configMessages
+                                         select new Tuple<string, string>(x.SMSText, x.SMSQR)).ToList(), explicitMessages))
+                                    T_messageBox.Show(Strings.Strings.PDF_ERROR, Strings.Strings.LABEL_ERROR, T_MsgBoxButtons.Ok, T_MsgBoxIcon.Error, false);
+                            }
+                            LongOperation(false);
                         }
-                        LongOperation(false);
                     }
                 }
             }

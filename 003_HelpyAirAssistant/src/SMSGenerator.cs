@@ -43,19 +43,20 @@ namespace HelpyAirAssistant
             // list yields no messages.
             while (myCommands.Count > 0)
             {
-                // Each command has to fit after the header alone, or the pass dequeues nothing and
-                // the queue stays as it was.
+                // A command too long to fit even after the header alone still goes into its own
+                // message, longer than SMS_MAX_LENGHT, so every pass dequeues at least one.
                 bool canContinue = true; //Assume the command can be added to the message, check with next conditions
 
                 StringBuilder stringSoFar = new StringBuilder(SMS_INTRO);
                 stringSoFar.Append(SMS_SEPARATOR);
                 stringSoFar.Append(SMS_PSW.Replace("[PSW]", password));
+                int headerLength = stringSoFar.Length;
 
                 //until there are elements in the queue and it's possible to add the element
                 while(canContinue && myCommands.Count > 0)
                 {
                     //check if the next command can be added to the message
-                    if((stringSoFar.Length  + myCommands.Peek().Length + 1) <= SMS_MAX_LENGHT)
+                    if((stringSoFar.Length  + myCommands.Peek().Length + 1) <= SMS_MAX_LENGHT || stringSoFar.Length == headerLength)
                     {
                         // The +1 in the check counts this separator. With password 1234 the header
                         // "Et.ha *1234#" is 12 long, so a first command of up to 147 characters

@@ -113,7 +113,8 @@ namespace Talribex.T_Tools.Talribex_network
         public void Abort()
         {
             Aborted = true;
-            if (current != null) current.Abort();
+            // Mono's FtpWebRequest.Abort throws the aborted request's error on the calling thread too.
+            try { if (current != null) current.Abort(); } catch (WebException) { }
         }
 
         void sendPercent(int percent)

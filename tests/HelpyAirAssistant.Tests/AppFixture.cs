@@ -120,13 +120,13 @@ namespace HelpyAirAssistant.Tests
             return f => f.DialogResult = result;
         }
 
-        /// <summary>Types the text into the dialog's text box and presses its OK button.</summary>
+        /// <summary>Types the text into the dialog's text box and presses its accept button.</summary>
         public static Action<Form> Type(string text)
         {
             return f =>
             {
                 f.Controls.OfType<TextBox>().First().Text = text;
-                f.Controls.OfType<Button>().First(b => b.DialogResult == DialogResult.OK).PerformClick();
+                ((Button)f.AcceptButton).PerformClick();
             };
         }
 

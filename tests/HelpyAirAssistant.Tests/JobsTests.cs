@@ -215,8 +215,17 @@ namespace HelpyAirAssistant.Tests
         [Fact]
         public void InsertedCodeChangesItsRow()
         {
+            bool closed = false, keptOpen = false;
             var seen = app.Click("insertManualCodeToolStripMenuItem",
-                Dialogs.Type("24177"), Dialogs.Press(DialogResult.OK), Dialogs.Press(DialogResult.Cancel));
+                f =>
+                {
+                    f.FormClosed += (s, e) => closed = true;
+                    Dialogs.Type("x")(f);
+                    keptOpen = !closed && f.DialogResult == DialogResult.None;
+                    Dialogs.Type("24177")(f);
+                },
+                Dialogs.Press(DialogResult.OK), Dialogs.Press(DialogResult.Cancel));
+            Assert.True(keptOpen, "an invalid code closed the dialog");
             Assert.Equal(app.Get<Control_base>("control_numeric1").Description_Text + " changed", seen[1]);
             Assert.Equal("24177", Command(Rows["241"]));
         }

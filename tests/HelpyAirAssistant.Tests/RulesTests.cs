@@ -67,6 +67,10 @@ namespace HelpyAirAssistant.Tests
             Assert.Equal(new[] { "Et.ha *1234# " + a + " " + b, "Et.ha *1234# " + d, "Et.ha *1234# 5" },
                 data.Select(x => x.SMSText));
             Assert.Equal(data.Select(x => "SMSTO:3331234567:" + x.SMSText), data.Select(x => x.SMSQR));
+            // With a 150-digit password no command fits: each goes alone into its own message.
+            string psw = new string('9', 150);
+            Assert.Equal(new[] { "Et.ha *" + psw + "# 241 5", "Et.ha *" + psw + "# 475#" },
+                new SMSGenerator("3331234567", psw, new[] { "241 5", "475#" }).Data.Select(x => x.SMSText));
         }
 
         static readonly string[] CodeRows = { "control_code1", "control_code2", "control_code3", "control_code4" };

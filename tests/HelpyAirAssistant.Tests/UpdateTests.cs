@@ -86,6 +86,8 @@ namespace HelpyAirAssistant.Tests
 
             ftp.Offer("HelpyAirAssistant_0.0.0.1.exe", "HelpyAirAssistant_999.1.0.0.exe", "HelpyAirAssistant_999.0.0.0.exe");
             Assert.Equal(Tuple.Create(new Version(999, 1, 0, 0), Enum_updateType.STABLE), Check(false));
+            using (var updater = new Updater())
+                Assert.Equal(Tuple.Create(new Version(999, 1, 0, 0), Enum_updateType.STABLE), updater.CheckUpdatedVersionPresence());
         }
 
         [Fact]
@@ -117,6 +119,23 @@ namespace HelpyAirAssistant.Tests
             Assert.True(success);
             Assert.Equal(100, percent);
             Assert.Equal("setup HelpyAirAssistant_999.0.0.0.exe", File.ReadAllText(Path.Combine(folder, "HelpyAirAssistant_999.0.0.0.exe")));
+        }
+
+        [Fact]
+        public void AbortStopsAnUpdateUnderWay()
+        {
+            ftp.Offer("HelpyAirAssistant_999.0.0.0.exe");
+            bool? success = null;
+            var done = new ManualResetEvent(false);
+            using (var updater = new Updater(true))
+            {
+                updater.SetDownloadDestinationFolder = ftp.Root;
+                updater.UpdateDoneEvent += (s, e) => { success = e.Data; done.Set(); };
+                updater.UpdateApplication();
+                updater.Abort();
+                Assert.True(done.WaitOne(30000));
+            }
+            Assert.False(success);
         }
     }
 }

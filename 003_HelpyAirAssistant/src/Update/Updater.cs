@@ -69,11 +69,14 @@ namespace HelpyAirAssistant.Update
             bgw = new BackgroundWorker();
             bgw.DoWork += this.bgw_DoWork;
             bgw.RunWorkerCompleted += this.bgw_RunWorkerCompleted;
+            bgw.WorkerSupportsCancellation = true;
         }
 
         #region Updater constructors
         public Updater()
         {
+            actual_ftp_path = Updater.HAA_FTP_FOLDER;
+
             bgw = new BackgroundWorker();
             bgw.DoWork += this.bgw_DoWork;
             bgw.RunWorkerCompleted += this.bgw_RunWorkerCompleted;
@@ -279,12 +282,14 @@ namespace HelpyAirAssistant.Update
             {
                 foreach (string subkey in c_REGISTRYLOCATION)
                 {
-                    rk = rk.OpenSubKey(subkey);
+                    using (RegistryKey parent = rk)
+                        rk = rk.OpenSubKey(subkey);
                 }
 
                 if ((rk != null))
                 {
                     appPath = (string)rk.GetValue(INSTALL_PATH_REGISTRY_KEY_NAME);
+                    rk.Close();
                 }
 
                 return appPath;
@@ -304,13 +309,16 @@ namespace HelpyAirAssistant.Update
             {
                 foreach (string subkey in c_REGISTRYLOCATION)
                 {
-                    rk = rk.OpenSubKey(subkey);
+                    using (RegistryKey parent = rk)
+                        rk = rk.OpenSubKey(subkey);
                 }
-                rk = rk.OpenSubKey(code);
+                using (RegistryKey parent = rk)
+                    rk = rk.OpenSubKey(code);
 
                 if ((rk != null))
                 {
                     appPath = (string)rk.GetValue(APP_NAME_REGISTRY_KEY_NAME);
+                    rk.Close();
                 }
 
                 return appPath;
@@ -343,6 +351,7 @@ namespace HelpyAirAssistant.Update
                 proceso.StartInfo = startInfo;
 
                 proceso.Start();
+                proceso.Dispose();
             }
         }
 
