@@ -182,7 +182,8 @@ namespace HelpyAirAssistant.ConfigElementsGUI
             {
                 TrimEndstring(ref str);
                 //verifico la lunghezza del comando
-                if (str.Length != CommandCode.Length + 1 + numeric_component.Maximum.ToString().Length)
+                // Off, the value is the single "0" that GetCompeteCommand writes.
+                if (str.Length != CommandCode.Length + 1 + numeric_component.Maximum.ToString().Length && str != CommandCode + "00")
                     return false;
                 ChangeActivation(true, true);
                 //check if the infostring value is 0

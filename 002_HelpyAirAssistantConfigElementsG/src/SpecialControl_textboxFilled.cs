@@ -186,11 +186,10 @@ namespace HelpyAirAssistant.ConfigElementsGUI
                 if (str.Length > CommandCode.Length + tb_component.MaxLength)
                     return false;
                 ChangeActivation(true, true);
-                // Every occurrence of the autofill string is removed from the value, including any
-                // inside the text itself.
-                tb_component.Text = string.IsNullOrEmpty(AutofillString)
+                // Only the trailing autofill string is removed; the same text inside the value stays.
+                tb_component.Text = string.IsNullOrEmpty(AutofillString) || !str.EndsWith(AutofillString)
                     ? str.Substring(CommandCode.Length)
-                    : str.Substring(CommandCode.Length).Replace(AutofillString,"");
+                    : str.Substring(CommandCode.Length, str.Length - CommandCode.Length - AutofillString.Length);
                 return true;
             }
             catch

@@ -59,6 +59,19 @@ namespace HelpyAirAssistant.Tests
         }
 
         [Fact]
+        public void Rows_read_back_their_command_with_group_3_hidden_and_with_the_switch_off()
+        {
+            Assert.Equal("True 9a*b*d# 5300 True", app.Ui(() =>
+            {
+                var boxes = new Control_moreTextBoxes { CommandCode = "9", EndingString = "#", UseArgumentsSeparator = true, ArgumentsSeparatorString = '*', ShowGroup3 = false };
+                var sw = new SpecialControl_switchAndNumeric { CommandCode = "53", Maximum = 100 };
+                sw.ChangeActivation(true, true);
+                string off = sw.GetCompeteCommand();
+                return boxes.ReverseParse("9a*b*d#") + " " + boxes.GetCompeteCommand() + " " + off + " " + sw.ReverseParse(off);
+            }));
+        }
+
+        [Fact]
         public void Sms_holds_at_most_160_characters_and_the_qr_sends_it_to_the_phone()
         {
             string a = new string('1', 100), b = new string('2', 46), d = new string('4', 146);

@@ -158,9 +158,8 @@ namespace HelpyAirAssistant.ConfigElementsGUI
     public override string[] GetExplicitString()
     {
       string[] s = new string[1];
-      // Shows the picker date even when the auto switch is on, so the text can differ from the
-      // command actually sent.
-      s[0] = string.Format("{0} - {1}", this.Description_Text, dp_date.Value.ToString("dd/MM/yyyy"));
+      // With the auto switch on, shows the current date, as the command sent does.
+      s[0] = string.Format("{0} - {1}", this.Description_Text, (tof_auto.Checked ? DateTime.Now : dp_date.Value).ToString("dd/MM/yyyy"));
       return s;
     }
     public override void SetDefaultValues()

@@ -393,8 +393,9 @@ namespace HelpyAirAssistant.ConfigElementsGUI
         text_component_2.Text = sar[1];
         if(this._show3)
           text_component_3.Text = sar[2];
+        // Group 4 takes the piece after group 3's, or group 3's place when that group is hidden.
         if (this._show4)
-          text_component_4.Text = sar[3];
+          text_component_4.Text = sar[this._show3 ? 3 : 2];
         return true;
       }
       catch

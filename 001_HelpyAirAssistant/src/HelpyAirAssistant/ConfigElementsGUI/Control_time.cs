@@ -92,12 +92,11 @@ namespace HelpyAirAssistant.ConfigElementsGUI
         }
 
         /// <summary>
-        /// Always shows the picker time, even when the auto switch would send the current time
-        /// instead.
+        /// With the auto switch on, shows the current time, as the command sent does.
         /// </summary>
         public override string[] GetExplicitString()
         {
-            return new string[] { string.Format("{0} - {1}", this.Description_Text, this.dp_time.Value.ToString("HH:mm")) };
+            return new string[] { string.Format("{0} - {1}", this.Description_Text, (tof_auto.Checked ? DateTime.Now : this.dp_time.Value).ToString("HH:mm")) };
         }
 
         public override void SetDefaultValues()
