@@ -96,7 +96,9 @@ namespace PDF_generator
                 renderer.WriteToStream(qrCode.Matrix, ImageFormat.Png, stream);
                 // Each QR block is drawn at 120x120 points from a 250-pixel PNG, and the block
                 // advance of 150 leaves 30 points between codes.
-                gfx.DrawImage(ToXImage(new Bitmap(stream)), 85, last_height, 120, 120);
+                using (Bitmap qrImage = new Bitmap(stream))
+                    gfx.DrawImage(ToXImage(qrImage), 85, last_height, 120, 120);
+                stream.Dispose();
                 
                 // Lines of 40 characters in the 8-point Courier font fit inside the 197-point grey
                 // box.
