@@ -35,9 +35,9 @@ namespace PDF_generator
         /// </summary>
         /// <param name="filename">Path where the created PDF file will be saved</param>
         /// <param name="phone">Source phone number to be shown for information in the PDF</param>
-        /// <param name="dt">Messages to be encoded in QRCode and list of destination numbers</param>
+        /// <param name="messages">Messages to be encoded in QRCode and list of destination numbers</param>
         /// <param name="explicits">Optional descriptions to be added in the PDF page</param>
-        public static bool Create(string filename, string phone, List<Tuple<String, String>> dt, List<Tuple<string, string>> explicits)
+        public static bool Create(string filename, string phone, List<Tuple<String, String>> messages, List<Tuple<string, string>> explicits)
         {
             int last_height = 0;
             
@@ -60,16 +60,16 @@ namespace PDF_generator
             XRect myrect;
             // The row box stops 30 points short of the right page edge.
             int rect_width = (int)page.Width.Value - POSX - 30;
-            bool customrow = true;
+            bool shaded_row = true;
             foreach (var explicitVal in explicits)
             {
                 //Alternate the row colour at each new code
                 if (explicitVal.Item1 != "")
-                    customrow = !customrow;
+                    shaded_row = !shaded_row;
 
                 last_height += ROW_INCREMENT;
                 myrect = new XRect(POSX, last_height, rect_width, ROW_INCREMENT);
-                gfx.DrawRectangle(customrow?XBrushes.LightGray:XBrushes.Snow, myrect);
+                gfx.DrawRectangle(shaded_row?XBrushes.LightGray:XBrushes.Snow, myrect);
                 gfx.DrawString(String.Format("{0,-20} {1}", explicitVal.Item1, explicitVal.Item2), font_small, XBrushes.Black, myrect, XStringFormats.TopLeft);
             }
 
@@ -86,10 +86,10 @@ namespace PDF_generator
             MemoryStream stream;
             
             List<string> messageStrings;
-            int x;
-            foreach (var d in dt)
+            int line_offset;
+            foreach (var d in messages)
             {
-                // dt pairs are read with Item2 as the QR payload and Item1 as the caption text, so
+                // Each pair is read with Item2 as the QR payload and Item1 as the caption text, so
                 // the order inside each tuple matters.
                 encoder.TryEncode(d.Item2, out qrCode);
                 stream = new MemoryStream();
@@ -103,15 +103,15 @@ namespace PDF_generator
                 // Lines of 40 characters in the 8-point Courier font fit inside the 197-point grey
                 // box.
                 messageStrings = SplitMessage(d.Item1, 40);
-                x = 0;
+                line_offset = 0;
                 gfx.DrawString("SMS " + (i++), font_bold, XBrushes.Black, new XRect(305, last_height + 20, page.Width, page.Height), XStringFormats.TopLeft);
                 // The grey box is 60 points tall and text starts 10 below its top, so about five
                 // 10-point lines fit; a message longer than 200 characters runs past the box.
                 gfx.DrawRoundedRectangle(XBrushes.LightGray, 303, last_height + 30, 197, 60, ROW_INCREMENT, ROW_INCREMENT);
                 foreach (var message in messageStrings)
                 {
-                    gfx.DrawString(message, font_small, XBrushes.Black, new XRect(305, last_height + 40 + x, page.Width, page.Height), XStringFormats.TopLeft);
-                    x = x+ROW_INCREMENT;
+                    gfx.DrawString(message, font_small, XBrushes.Black, new XRect(305, last_height + 40 + line_offset, page.Width, page.Height), XStringFormats.TopLeft);
+                    line_offset = line_offset+ROW_INCREMENT;
                 }
                 // No new page is added here, so every message shares the second page and enough of
                 // them will run off its bottom.
@@ -141,7 +141,7 @@ namespace PDF_generator
         private static int DrawPageHeaders(XGraphics gfx, PdfPage page, string phone)
         {
             XFont font_title = new XFont("Verdana", 18, XFontStyleEx.Regular);
-            XFont fonti_r_bold = new XFont("Courier new", 10, XFontStyleEx.Bold);
+            XFont font_bold = new XFont("Courier new", 10, XFontStyleEx.Bold);
             XFont font_normal = new XFont("Verdana", 8, XFontStyleEx.Regular);
             XFont font_small = new XFont("Courier new", 8, XFontStyleEx.Regular);
             int last_height = 30;
@@ -152,7 +152,7 @@ namespace PDF_generator
             last_height += 25;
             gfx.DrawString(Strings.Strings.INTRO_ROW2, font_title, XBrushes.Black, new XRect(175, last_height, page.Width, page.Height), XStringFormats.TopLeft);
             last_height += 30;
-            gfx.DrawString(String.Format("{0} {1}", Strings.Strings.PHONE_NUMBER, phone), fonti_r_bold, XBrushes.Black, new XRect(175, last_height, page.Width, page.Height), XStringFormats.TopLeft);
+            gfx.DrawString(String.Format("{0} {1}", Strings.Strings.PHONE_NUMBER, phone), font_bold, XBrushes.Black, new XRect(175, last_height, page.Width, page.Height), XStringFormats.TopLeft);
 
             gfx.DrawString("Sample Devices s.r.l. - Via Esempio, 1 - 00100 - Roma (RM) - Italy", font_normal, XBrushes.Black, 50, page.Height - 40);
             gfx.DrawString(DateTime.Now.ToString(), font_normal, XBrushes.Black, 450, page.Height - 40);
@@ -176,26 +176,25 @@ namespace PDF_generator
         private static List<string> SplitMessage(string str, int width)
         {
             List<string> messageStrings = new List<string>();
-            messageStrings = new List<string>();
             // A string at or under width is returned as a single row. Otherwise the result is full
             // rows of width characters plus any remainder. For example, 95 characters with width
             // 40 give rows of 40, 40 and 15.
             if (str.Length > width)
             {
                 //if we have a message longer than the max row size
-                int multipleRows = str.Length / width;
-                int restOfRows = str.Length % width;
+                int fullRows = str.Length / width;
+                int lastRowLength = str.Length % width;
 
                 //split message in <width> substrings
                 int i = 0;
-                for (; i < multipleRows; i++)
+                for (; i < fullRows; i++)
                 {
                     messageStrings.Add(str.Substring(width * i, width));
                 }
                 //add last substring
-                if (restOfRows > 0)
+                if (lastRowLength > 0)
                 {
-                    messageStrings.Add(str.Substring(width * i, restOfRows));
+                    messageStrings.Add(str.Substring(width * i, lastRowLength));
                 }
             }
             else

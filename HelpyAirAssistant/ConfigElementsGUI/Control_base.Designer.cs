@@ -56,7 +56,7 @@ namespace HelpyAirAssistant.ConfigElementsGUI
             this.pict_info.Image = global::AssistControls.Properties.Resources.InfoIcon;
             this.pict_info.Name = "pict_info";
             this.pict_info.TabStop = false;
-            this.pict_info.Click += new System.EventHandler(this.pictureBox1_Click);
+            this.pict_info.Click += new System.EventHandler(this.pict_info_Click);
             // 
             // lbl_code
             // 

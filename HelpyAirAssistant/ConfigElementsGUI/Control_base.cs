@@ -10,7 +10,7 @@ namespace HelpyAirAssistant.ConfigElementsGUI
         /// Raised only from a click on the on/off switch; ChangeActivation and ReverseParse change
         /// the state without raising it.
         /// </summary>
-        public event OnOffChangedEventHandler OnOffChangedEven;
+        public event OnOffChangedEventHandler OnOffChangedEvent;
         #endregion
 
         #region -= PROPERTIES =-
@@ -78,15 +78,15 @@ namespace HelpyAirAssistant.ConfigElementsGUI
             }
         }
 
-        private int _descrw;
+        private int _descriptionWidth;
 
         public int Description_width
         {
-            get { return this._descrw; }
+            get { return this._descriptionWidth; }
             set
             {
-                this._descrw = value;
-                this.lbl_description.Width = this._descrw;
+                this._descriptionWidth = value;
+                this.lbl_description.Width = this._descriptionWidth;
             }
         }
 
@@ -196,7 +196,7 @@ namespace HelpyAirAssistant.ConfigElementsGUI
         {
         }
 
-        private void pictureBox1_Click(object sender, EventArgs e)
+        private void pict_info_Click(object sender, EventArgs e)
         {
             if (!string.IsNullOrEmpty(this.AdvertMessage))
             {
@@ -213,9 +213,9 @@ namespace HelpyAirAssistant.ConfigElementsGUI
             this.ToUse = this.but_activate.Checked;
             this.Clear(!this.ToUse, false);
 
-            if (this.OnOffChangedEven != null)
+            if (this.OnOffChangedEvent != null)
             {
-                this.OnOffChangedEven(this, new T_OnOffSwitch.OnOffChangedEventArgs(this.ToUse));
+                this.OnOffChangedEvent(this, new T_OnOffSwitch.OnOffChangedEventArgs(this.ToUse));
             }
         }
     }

@@ -32,7 +32,7 @@ namespace HelpyAirAssistant.ConfigElementsGUI
             this.combo_component.ForeColor = System.Drawing.Color.Black;
             this.combo_component.FormattingEnabled = true;
             this.combo_component.Name = "combo_component";
-            this.combo_component.SelectedIndexChanged += new System.EventHandler(this.combo_value_SelectedIndexChanged);
+            this.combo_component.SelectedIndexChanged += new System.EventHandler(this.combo_component_SelectedIndexChanged);
             // 
             // lbl_combobox
             // 

@@ -197,7 +197,7 @@ namespace HelpyAirAssistant.ConfigElementsGUI
             }
         }
 
-        private void combo_value_SelectedIndexChanged(object sender, EventArgs e)
+        private void combo_component_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (this.combo_component.SelectedIndex >= 0)
             {

@@ -33,7 +33,7 @@ namespace HelpyAirAssistant.ConfigElementsGUI
             this.combo_component.Name = "combo_component";
             this.combo_component.Size = new System.Drawing.Size(150, 22);
             this.combo_component.TabIndex = 2;
-            this.combo_component.SelectedIndexChanged += new System.EventHandler(this.combo_value_SelectedIndexChanged);
+            this.combo_component.SelectedIndexChanged += new System.EventHandler(this.combo_component_SelectedIndexChanged);
             // 
             // lbl_combobox
             // 

@@ -219,7 +219,7 @@ namespace HelpyAirAssistant.ConfigElementsGUI
         /// Keeps comboEquivalentValue in step with the selection, because the command and the
         /// validity check read this field instead of the combo.
         /// </summary>
-        private void combo_value_SelectedIndexChanged(object sender, EventArgs e)
+        private void combo_component_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (this.combo_component.SelectedIndex >= 0)
             {

@@ -44,7 +44,7 @@ namespace HelpyAirAssistant.ConfigElementsGUI
       this.tof_auto.UncheckedBackColor = System.Drawing.Color.FromArgb(22, 31, 50);
       this.tof_auto.UncheckedForeColor = System.Drawing.Color.White;
       this.tof_auto.UseVisualStyleBackColor = false;
-      this.tof_auto.Click += new System.EventHandler(this.tof_enable_Click);
+      this.tof_auto.Click += new System.EventHandler(this.tof_auto_Click);
       // 
       // lbl_date
       // 

@@ -7,7 +7,7 @@ namespace HelpyAirAssistant.ConfigElementsGUI
 {
   public partial class Control_date : Control_base
   {
-    bool _autobutton;
+    bool _showAutoButton;
     [DefaultValue(false)]
     public bool UseWeekDay { get; set; }
 
@@ -102,14 +102,14 @@ namespace HelpyAirAssistant.ConfigElementsGUI
     {
       get
       {
-        return _autobutton;
+        return _showAutoButton;
       }
       set
       {
         // Changing visibility also resets the control to manual mode with the picker enabled.
-        _autobutton = value;
-        this.tof_auto.Visible = _autobutton;
-        this.lbl_auto.Visible = _autobutton;
+        _showAutoButton = value;
+        this.tof_auto.Visible = _showAutoButton;
+        this.lbl_auto.Visible = _showAutoButton;
         dp_date.Enabled = true;
         tof_auto.Checked = false;
       } 
@@ -129,7 +129,6 @@ namespace HelpyAirAssistant.ConfigElementsGUI
     #region Method
      public override bool CheckValidity()
     {
-      DateTime d = dp_date.Value;
       return true;
     }
     public override void Clear(bool locked, bool clearData=true)
@@ -157,10 +156,8 @@ namespace HelpyAirAssistant.ConfigElementsGUI
     }
     public override string[] GetExplicitString()
     {
-      string[] s = new string[1];
       // With the auto switch on, shows the current date, as the command sent does.
-      s[0] = string.Format("{0} - {1}", this.Description_Text, (tof_auto.Checked ? DateTime.Now : dp_date.Value).ToString("dd/MM/yyyy"));
-      return s;
+      return new string[] { string.Format("{0} - {1}", this.Description_Text, (tof_auto.Checked ? DateTime.Now : dp_date.Value).ToString("dd/MM/yyyy")) };
     }
     public override void SetDefaultValues()
     {
@@ -197,7 +194,7 @@ namespace HelpyAirAssistant.ConfigElementsGUI
     }
     #endregion
     #region events Method
-    private void tof_enable_Click(object sender, EventArgs e)
+    private void tof_auto_Click(object sender, EventArgs e)
     {
       // The picker is editable only while automatic date is off.
       dp_date.Enabled = !tof_auto.Checked;

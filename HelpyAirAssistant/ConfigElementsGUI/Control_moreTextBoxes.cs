@@ -387,15 +387,15 @@ namespace HelpyAirAssistant.ConfigElementsGUI
           return false;
         // The separator count must match the shown groups: too few pieces throw on indexing and
         // the catch clears and locks the control; extra pieces are ignored silently.
-        string[] sar = str.Substring(this.CommandCode.Length).Split(this.ArgumentsSeparatorString);
+        string[] parts = str.Substring(this.CommandCode.Length).Split(this.ArgumentsSeparatorString);
         ChangeActivation(true, true);
-        text_component_1.Text = sar[0];
-        text_component_2.Text = sar[1];
+        text_component_1.Text = parts[0];
+        text_component_2.Text = parts[1];
         if(this._show3)
-          text_component_3.Text = sar[2];
+          text_component_3.Text = parts[2];
         // Group 4 takes the piece after group 3's, or group 3's place when that group is hidden.
         if (this._show4)
-          text_component_4.Text = sar[this._show3 ? 3 : 2];
+          text_component_4.Text = parts[this._show3 ? 3 : 2];
         return true;
       }
       catch

@@ -52,7 +52,7 @@ namespace HelpyAirAssistant.ConfigElementsGUI
 
         public override void Clear(bool locked, bool clearData = true)
         {
-            // Cleared to Minimum, not 1: some rows start at 2.
+            // Cleared to Minimum: some rows start at 2.
             if (clearData)
                 this.numeric_component.Value = this.numeric_component.Minimum;
             this.numeric_component.Enabled = !locked;

@@ -59,7 +59,7 @@ namespace HelpyAirAssistant.ConfigElementsGUI
             this.tb_new.Reversed = false;
             this.tb_new.Tag = "0";
             this.tb_new.ValidSet = "^[0-9]";
-            this.tb_new.TextChanged += new System.EventHandler(this.tb_component_TextChanged);
+            this.tb_new.TextChanged += new System.EventHandler(this.tb_password_TextChanged);
             // 
             // tof_confirm
             // 
@@ -99,7 +99,7 @@ namespace HelpyAirAssistant.ConfigElementsGUI
             this.tb_old.Reversed = false;
             this.tb_old.Tag = "0";
             this.tb_old.ValidSet = "^[0-9]";
-            this.tb_old.TextChanged += new System.EventHandler(this.tb_component_TextChanged);
+            this.tb_old.TextChanged += new System.EventHandler(this.tb_password_TextChanged);
             // 
             // lbl_old
             // 

@@ -102,12 +102,12 @@ namespace HelpyAirAssistant.ConfigElementsGUI
                 this.ChangeActivation(true, true);
                 str = str.Substring(this.CommandCode.Length);
 
-                string[] strs = str.Split(this.ArgumentsSeparatorString);
+                string[] parts = str.Split(this.ArgumentsSeparatorString);
 
-                if (strs.Length == 3)
+                if (parts.Length == 3)
                 {
-                    this.tb_old.Text = strs[0];
-                    this.tb_new.Text = strs[1];
+                    this.tb_old.Text = parts[0];
+                    this.tb_new.Text = parts[1];
                 }
                 else
                     return false;
@@ -126,7 +126,7 @@ namespace HelpyAirAssistant.ConfigElementsGUI
         /// Any edit to the old or new value cancels a previous confirmation, so a changed value
         /// needs confirming again.
         /// </summary>
-        private void tb_component_TextChanged(object sender, EventArgs e)
+        private void tb_password_TextChanged(object sender, EventArgs e)
         {
             this.tof_confirm.Checked = false;
         }

@@ -55,7 +55,7 @@ namespace HelpyAirAssistant.ConfigElementsGUI
             this.tof_auto.UncheckedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(22)))), ((int)(((byte)(31)))), ((int)(((byte)(50)))));
             this.tof_auto.UncheckedForeColor = System.Drawing.Color.White;
             this.tof_auto.UseVisualStyleBackColor = false;
-            this.tof_auto.Click += new System.EventHandler(this.tof_enable_Click);
+            this.tof_auto.Click += new System.EventHandler(this.tof_auto_Click);
             // 
             // dp_time
             // 

@@ -33,19 +33,19 @@ namespace HelpyAirAssistant.ConfigElementsGUI
             set { this.tof_auto.Width = value; }
         }
 
-        private bool _autobutton = false;
+        private bool _showAutoButton = false;
         /// <summary>
         /// Setting this always switches auto off and re-enables the picker, even when the switch is
         /// being hidden.
         /// </summary>
         public bool ShowAutoSettingsButton
         {
-            get { return this._autobutton; }
+            get { return this._showAutoButton; }
             set 
             {
-                this._autobutton = value;
-                this.tof_auto.Visible = this._autobutton;
-                this.lbl_auto.Visible = this._autobutton;
+                this._showAutoButton = value;
+                this.tof_auto.Visible = this._showAutoButton;
+                this.lbl_auto.Visible = this._showAutoButton;
                 this.dp_time.Enabled = true;
                 this.tof_auto.Checked = false;
             }
@@ -61,8 +61,6 @@ namespace HelpyAirAssistant.ConfigElementsGUI
 
         public override bool CheckValidity()
         {
-            DateTime t = dp_time.Value;
-
             return true;
         }
 
@@ -136,7 +134,7 @@ namespace HelpyAirAssistant.ConfigElementsGUI
         /// <summary>
         /// While auto is on the picker is disabled, because its value would be ignored.
         /// </summary>
-        private void tof_enable_Click(object sender, EventArgs e)
+        private void tof_auto_Click(object sender, EventArgs e)
         {
             this.dp_time.Enabled = !tof_auto.Checked;
         }

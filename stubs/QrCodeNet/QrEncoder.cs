@@ -30,7 +30,7 @@ namespace Gma.QrCodeNet.Encoding
             qrCode = new QrCode();
             try
             {
-                List<BitArray> full = QRCodeGenerator.GenerateQrCode(content, (QRCodeGenerator.ECCLevel)(int)level).ModuleMatrix;
+                List<BitArray> full = QRCodeGenerator.GenerateQrCode(content, (QRCodeGenerator.ECCLevel)level).ModuleMatrix;
                 int n = full.Count - 2 * QRCODER_QUIET;
                 qrCode.Matrix = new List<BitArray>();
                 for (int y = 0; y < n; y++)

@@ -13,7 +13,7 @@ using Xunit;
 namespace HelpyAirAssistant.Tests
 {
     /// <summary>
-    /// The jobs of shared/JOBS.md, each through the running program's menus and dialogs. Every
+    /// The program's jobs, each through the running program's menus and dialogs. Every
     /// test leaves all rows off.
     /// </summary>
     [Collection("App")]
