@@ -33,8 +33,7 @@ namespace HelpyAirAssistant
                 try
                 {
                     //Processa la linea trovata
-                    APN_Info info = new APN_Info(line);
-                    lst.Add(info);
+                    lst.Add(new APN_Info(line));
                 }
                 catch
                 {

@@ -20,7 +20,7 @@ namespace HelpyAirAssistant
         private bool canGetPrerelease;
         private bool mustForceUpdate;
         private Updater updater;
-        private bool hasbennupdated;
+        private bool hasBeenUpdated;
         private List<APN_Info> APNresource;
 
         private System.Windows.Forms.MenuStrip menu_strip;
@@ -147,15 +147,15 @@ namespace HelpyAirAssistant
 
         /// <summary>
         /// Builds the form while a splash screen runs on a pool thread. The splash pumps its own
-        /// messages until the constructor sets close, then stays up three more seconds before
+        /// messages until the constructor sets closeSplash, then stays up three more seconds before
         /// closing. The superpippo flag decides whether the tabSuperpippo page is kept.
         /// </summary>
         public MainForm(bool prerelease, bool forceUpdate, bool superpippo)
         {
 
             Hide();
-            bool close=false;
-            // The lambda captures the local close by reference, so setting it at the end of the
+            bool closeSplash=false;
+            // The lambda captures the local closeSplash by reference, so setting it at the end of the
             // constructor is what releases the splash loop.
             System.Threading.ThreadPool.QueueUserWorkItem(new System.Threading.WaitCallback((x) =>
             {
@@ -163,7 +163,7 @@ namespace HelpyAirAssistant
                 {
                     sp.TopMost = true;
                     sp.Show();
-                    while (!close)
+                    while (!closeSplash)
                         Application.DoEvents();
                     // The splash stays visible for three seconds after the main form is shown, on
                     // top of it because TopMost is set.
@@ -190,7 +190,7 @@ namespace HelpyAirAssistant
                 tabSuperpippo.Dispose();
                 tabSuperpippo = null;
             }
-            close=true;
+            closeSplash=true;
             Show();
         }
 
@@ -199,11 +199,11 @@ namespace HelpyAirAssistant
         /// finds the preset again by that text, so two presets with the same Description both load
         /// the first one.
         /// </summary>
-        ToolStripItem[] CreateAPNItems(List<APN_Info> APNresource)
+        ToolStripItem[] CreateAPNItems(List<APN_Info> presets)
         {
             List<ToolStripMenuItem> apnitems = new List<ToolStripMenuItem>();
             ToolStripMenuItem item;
-            foreach (APN_Info apn in APNresource)
+            foreach (APN_Info apn in presets)
             {
                 item = new ToolStripMenuItem(apn.Description);
                 item.Click += ApnToolStripPreset_Click;
@@ -232,11 +232,11 @@ namespace HelpyAirAssistant
         void control_protocol_ComboIndexChanged_event(object sender, GenericDataArgs<int> e)
         {
             if (e.Data == 2)
-                ((ConfigElementsGUI.Control_comboAndTextbox)control_protocol).Text_MaxLen = 10;
+                control_protocol.Text_MaxLen = 10;
             else if (e.Data == 3)
-                ((ConfigElementsGUI.Control_comboAndTextbox)control_protocol).Text_MaxLen = 8;
+                control_protocol.Text_MaxLen = 8;
 
-            ((ConfigElementsGUI.Control_comboAndTextbox)control_protocol).SetTextboxValue(String.Empty);
+            control_protocol.SetTextboxValue(String.Empty);
         }
 
         private void MainForm_Load(object sender, EventArgs e)
@@ -256,7 +256,7 @@ namespace HelpyAirAssistant
             panel_wait.Location = new Point(this.Width / 2 - panel_wait.Width / 2, this.Height / 2 - panel_wait.Height / 2);
             panel_update.Location = new Point(this.Width / 2 - panel_update.Width / 2, this.Height / 2 - panel_update.Height / 2);
 
-            ((ConfigElementsGUI.Control_comboAndTextbox)control_protocol).ComboIndexChanged_event += control_protocol_ComboIndexChanged_event;
+            control_protocol.ComboIndexChanged_event += control_protocol_ComboIndexChanged_event;
 
             APNresource = APN_fileReader.GetAPNInfo();
             // With no presets the Presets menu stays empty rather than getting an empty range.
@@ -271,9 +271,8 @@ namespace HelpyAirAssistant
 
         private void CreateDictionary()
         {
-            foreach (Control c in tabBlock.TabPages)
-                if ((c as TabPage) != null)
-                    CatalogueTabControls(c as TabPage);
+            foreach (TabPage page in tabBlock.TabPages)
+                CatalogueTabControls(page);
         }
 
         /// <summary>
@@ -514,9 +513,8 @@ namespace HelpyAirAssistant
                     {
                         var command = c.Value.GetCompeteCommand();
                         commands.Add(command);
-                        var explicitCmd = c.Value.GetExplicitString();
                         bool first = true;
-                        foreach (var txt in explicitCmd)
+                        foreach (var txt in c.Value.GetExplicitString())
                         {
                             explicitMessages.Add(Tuple.Create<string, string>(first ? command : string.Empty, txt));
                             first = false;
@@ -544,15 +542,15 @@ namespace HelpyAirAssistant
 
                 // Every pair of the four codes is compared. |= is used instead of || so all pairs
                 // are tested and every conflicting code is marked, not only the first pair found.
-                bool test = false;
-                test |= TestControlCodes(control_code1, control_code2);
-                test |= TestControlCodes(control_code1, control_code3);
-                test |= TestControlCodes(control_code1, control_code4);
-                test |= TestControlCodes(control_code2, control_code3);
-                test |= TestControlCodes(control_code2, control_code4);
-                test |= TestControlCodes(control_code3, control_code4);
+                bool codesConflict = false;
+                codesConflict |= TestControlCodes(control_code1, control_code2);
+                codesConflict |= TestControlCodes(control_code1, control_code3);
+                codesConflict |= TestControlCodes(control_code1, control_code4);
+                codesConflict |= TestControlCodes(control_code2, control_code3);
+                codesConflict |= TestControlCodes(control_code2, control_code4);
+                codesConflict |= TestControlCodes(control_code3, control_code4);
 
-                if (test)
+                if (codesConflict)
                     return Enum_generationResult.WRONG_CODES;
 
                 // The phone number and password are checked in CreateQR before this call.
@@ -693,12 +691,12 @@ namespace HelpyAirAssistant
                     DateTime.TryParseExact(reader.ReadLine(), "ddMMyyHHmmss", null, DateTimeStyles.AssumeLocal, out saveDate);
                     tb_phone.Text = reader.ReadLine();
                     tb_password.Text = reader.ReadLine();
-                    string match;
-                    while ((match = reader.ReadLine()) != null)
+                    string line;
+                    while ((line = reader.ReadLine()) != null)
                     {
                         // A line splits into the key and the full command. Any text after a second
                         // § is ignored.
-                        var data = match.Split('§');
+                        var data = line.Split('§');
                         CodeControls[data[0]].ReverseParse(data[1]);
                     }
                 }

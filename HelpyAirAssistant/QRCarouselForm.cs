@@ -24,20 +24,20 @@ namespace HelpyAirAssistant
             LoadElement(actual);
         }
 
-        private void LoadElement(int act)
+        private void LoadElement(int index)
         {
-            lbl_index.Text = string.Format("{0} / {1}",act+1,elements.Count);
-            QRCode.Text = elements[act].SMSQR;
+            lbl_index.Text = string.Format("{0} / {1}",index+1,elements.Count);
+            QRCode.Text = elements[index].SMSQR;
             if (!string.IsNullOrEmpty(QRCode.Text))
             {
                 // Overwrites QRcode.bmp in the working directory each time a non-empty code is
                 // shown.
                 QRCode.Image.Save(System.IO.Path.Combine(System.IO.Directory.GetCurrentDirectory(), "QRcode.bmp"), ImageFormat.Bmp);
             }
-            tb_messageToSend.Text = SplitMessage(elements[act].SMSText);
+            tb_messageToSend.Text = SplitMessage(elements[index].SMSText);
             // These two flags are the only bounds on actual; next and prev do not check it.
-            but_next.Enabled = elements.Count - 1 > act;
-            but_prev.Enabled = act != 0;
+            but_next.Enabled = elements.Count - 1 > index;
+            but_prev.Enabled = index != 0;
         }
 
         /// <summary>
@@ -51,16 +51,16 @@ namespace HelpyAirAssistant
             if (str.Length > 40)
             {
                 StringBuilder strb = new StringBuilder();
-                int istero = str.Length / 40;
-                int reminder = str.Length % 40;
+                int fullLines = str.Length / 40;
+                int remainder = str.Length % 40;
                 int i = 0;
-                for (i = 0; i < istero; i++)
+                for (i = 0; i < fullLines; i++)
                 {
                     strb.Append(str.Substring(40*i, 40) + "\r\n");
                 }
-                if (reminder > 0)
+                if (remainder > 0)
                 {
-                    strb.Append(str.Substring(40 * i, reminder));
+                    strb.Append(str.Substring(40 * i, remainder));
                 }
 
                 rt = strb.ToString();

@@ -13,7 +13,7 @@ namespace HelpyAirAssistant
         /// <summary>
         /// Limits the message body only; the phone number in the QR payload is not counted.
         /// </summary>
-        const int SMS_MAX_LENGHT = 160;
+        const int SMS_MAX_LENGTH = 160;
         const int QR_SIZE = 250;
         
         List<string> messagesList;
@@ -44,7 +44,7 @@ namespace HelpyAirAssistant
             while (myCommands.Count > 0)
             {
                 // A command too long to fit even after the header alone still goes into its own
-                // message, longer than SMS_MAX_LENGHT, so every pass dequeues at least one.
+                // message, longer than SMS_MAX_LENGTH, so every pass dequeues at least one.
                 bool canContinue = true; //Assume the command can be added to the message, check with next conditions
 
                 StringBuilder stringSoFar = new StringBuilder(SMS_INTRO);
@@ -56,9 +56,9 @@ namespace HelpyAirAssistant
                 while(canContinue && myCommands.Count > 0)
                 {
                     //check if the next command can be added to the message
-                    if((stringSoFar.Length  + myCommands.Peek().Length + 1) <= SMS_MAX_LENGHT || stringSoFar.Length == headerLength)
+                    if((stringSoFar.Length  + myCommands.Peek().Length + SMS_SEPARATOR.Length) <= SMS_MAX_LENGTH || stringSoFar.Length == headerLength)
                     {
-                        // The +1 in the check counts this separator. With password 1234 the header
+                        // The SMS_SEPARATOR.Length in the check counts this separator. With password 1234 the header
                         // "Et.ha *1234#" is 12 long, so a first command of up to 147 characters
                         // fits.
                         stringSoFar.Append(SMS_SEPARATOR);

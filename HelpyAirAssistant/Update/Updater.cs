@@ -302,7 +302,7 @@ namespace HelpyAirAssistant.Update
 
         static string getAppName(string code)
         {
-            string appPath = null;
+            string appName = null;
             RegistryKey rk = Registry.LocalMachine;
 
             try
@@ -317,11 +317,11 @@ namespace HelpyAirAssistant.Update
 
                 if ((rk != null))
                 {
-                    appPath = (string)rk.GetValue(APP_NAME_REGISTRY_KEY_NAME);
+                    appName = (string)rk.GetValue(APP_NAME_REGISTRY_KEY_NAME);
                     rk.Close();
                 }
 
-                return appPath;
+                return appName;
             }
             catch
             {
@@ -342,16 +342,16 @@ namespace HelpyAirAssistant.Update
             if (lastDownloadedFile != null)
             {
                 var startInfo = new ProcessStartInfo();
-                var proceso = new Process();
+                var process = new Process();
 
                 startInfo.UseShellExecute = false;
                 startInfo.FileName = lastDownloadedFile;
                 startInfo.Arguments = "/noCheck";
-                proceso.EnableRaisingEvents = true;
-                proceso.StartInfo = startInfo;
+                process.EnableRaisingEvents = true;
+                process.StartInfo = startInfo;
 
-                proceso.Start();
-                proceso.Dispose();
+                process.Start();
+                process.Dispose();
             }
         }
 

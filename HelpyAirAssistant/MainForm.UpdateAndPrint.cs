@@ -158,13 +158,13 @@ namespace HelpyAirAssistant
                     {
                         updater.LaunchSetup();
                         // Set before Close so FormClosing skips the exit question.
-                        hasbennupdated = true;
+                        hasBeenUpdated = true;
                         Close();
                     }
             });
         }
 
-        void LockAll(bool p)
+        void LockAll(bool locked)
         {
         }
 
@@ -240,7 +240,7 @@ namespace HelpyAirAssistant
                 // Closing after the update launches the setup is not questioned, so the running
                 // application gets out of the setup's way without the user having to confirm the
                 // exit.
-                if (hasbennupdated)
+                if (hasBeenUpdated)
                 {
                     // we don't ask for anything, the setup should run now
                 }
